@@ -72,12 +72,11 @@ namespace rms.parametry.tests
         }
 
         //jeden watek dla wszystkich okien: frmConfig.Default nalezy do watku, ktory je utworzyl
-        private static readonly Thread watek;
         private static readonly Queue<Action> kolejka = new Queue<Action>();
 
         static pomoc()
         {
-            watek = new Thread(() =>
+            Thread watek = new Thread(() =>
             {
                 while (true)
                 {
