@@ -36,7 +36,7 @@ namespace rms.parametry.tests
         [Fact]
         public void wartosci_konfiguracji()
         {
-            pomoc.sql(pomoc.schemat, "insert into sys_konfiguracja (sysk_id, sysk_parametr, sysk_wartosc) values (8999, @p0, @p1), (9000, @p2, @p3)",
+            pomoc.sql("insert into sys_konfiguracja (sysk_id, sysk_parametr, sysk_wartosc) values (8999, @p0, @p1), (9000, @p2, @p3)",
                 "TEST_WIDOCZNY", "abc", "TEST_UKRYTY", "xyz");
             parametry p = new parametry();
             Assert.Equal("abc", p.sys_konfiguracja("TEST_WIDOCZNY"));
@@ -51,17 +51,17 @@ namespace rms.parametry.tests
         [Fact]
         public void magazyn_lokalny()
         {
-            pomoc.sql(pomoc.schemat, "delete from sys_magazyn");
-            pomoc.sql(pomoc.schemat, "insert into sys_magazyn (MAG_ID, MAG_LOCAL) values (@p0, 0)", 3);
+            pomoc.sql("delete from sys_magazyn");
+            pomoc.sql("insert into sys_magazyn (MAG_ID, MAG_LOCAL) values (@p0, 0)", 3);
             Assert.Equal(0, new parametry().mag_local());
-            pomoc.sql(pomoc.schemat, "insert into sys_magazyn (MAG_ID, MAG_LOCAL) values (@p0, 1)", 7);
+            pomoc.sql("insert into sys_magazyn (MAG_ID, MAG_LOCAL) values (@p0, 1)", 7);
             Assert.Equal(7, new parametry().mag_local());
         }
 
         [Fact]
         public void data_najstarszego_dokumentu()
         {
-            pomoc.sql(pomoc.schemat, "insert into dokumenty (DOK_DATA, DOK_REF, DOK_NUMERZEWN, DOK_STATUS) values (@p0, 'R1', 'N1', 2), (@p1, 'R2', 'N2', 2)",
+            pomoc.sql("insert into dokumenty (DOK_DATA, DOK_REF, DOK_NUMERZEWN, DOK_STATUS) values (@p0, 'R1', 'N1', 2), (@p1, 'R2', 'N2', 2)",
                 new DateTime(2001, 3, 10), new DateTime(2005, 1, 1));
             Assert.Equal(new DateTime(2001, 3, 9), new parametry().dataNajstarszegoDokumentu());
         }
@@ -75,12 +75,12 @@ namespace rms.parametry.tests
         public void podobne_dokumenty_pytaja_o_zgode()
         {
             //niezatwierdzony dokument (status 1) nie jest podobnym
-            pomoc.sql(pomoc.schemat, "insert into dokumenty (DOK_DATA, DOK_REF, DOK_NUMERZEWN, DOK_STATUS) values (@p0, 'R/1', 'FV/777/26', 1)", DateTime.Today);
+            pomoc.sql("insert into dokumenty (DOK_DATA, DOK_REF, DOK_NUMERZEWN, DOK_STATUS) values (@p0, 'R/1', 'FV/777/26', 1)", DateTime.Today);
             bool wynik = false;
             Assert.Empty(pomoc.okna(() => wynik = new parametry().sprawdzDokument(0, "777"), odpowiedz(DialogResult.No)));
             Assert.True(wynik);
 
-            pomoc.sql(pomoc.schemat, "insert into dokumenty (DOK_DATA, DOK_REF, DOK_NUMERZEWN, DOK_STATUS) values (@p0, 'R/2', 'FV/777/26', 2)", DateTime.Today);
+            pomoc.sql("insert into dokumenty (DOK_DATA, DOK_REF, DOK_NUMERZEWN, DOK_STATUS) values (@p0, 'R/2', 'FV/777/26', 2)", DateTime.Today);
             var pytania = pomoc.okna(() => wynik = new parametry().sprawdzDokument(0, "777"), odpowiedz(DialogResult.Yes));
             Assert.True(wynik);
             Assert.Contains("nr.R/2 nr.zew.FV/777/26", pytania.Single());

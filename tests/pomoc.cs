@@ -55,11 +55,10 @@ namespace rms.parametry.tests
             }
         }
 
-        //polecenie SQL na bazie testowej; wartosci jako @p0, @p1...
-        public static void sql(string baza, string polecenie, params object[] wartosci)
+        //polecenie SQL na lokalnej bazie testowej; wartosci jako @p0, @p1...
+        public static void sql(string polecenie, params object[] wartosci)
         {
-            string polaczenie = "server=" + serwer + ";database=" + baza + ";uid=" + uzytkownik + ";pwd=" + haslo;
-            using (MySqlConnection c = new MySqlConnection(polaczenie))
+            using (MySqlConnection c = new MySqlConnection(new parametry().localConnectionString()))
             using (MySqlCommand cmd = new MySqlCommand(polecenie, c))
             {
                 for (int i = 0; i < wartosci.Length; i++)
