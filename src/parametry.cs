@@ -25,9 +25,7 @@ namespace rms.parametry
 
         /// <summary>
         /// Opens the configuration dialog when any local setting is null or blank, and stops at the
-        /// first one found. Only local_schema is checked for null. local_server, local_login and
-        /// local_pass are trimmed directly, so a null there throws unless the schema check already
-        /// returned. Remote settings are never checked.
+        /// first one found. Remote settings are never checked.
         /// </summary>
         public void kontrolaAplikacji()
         {
@@ -67,19 +65,19 @@ namespace rms.parametry
                 }
             }
 
-            if (local_server.Trim().Length == 0)
+            if (local_server == null || local_server.Trim().Length == 0)
             {
                 openConfig(local_schema, local_login, local_pass, local_server, remote_schema, remote_login, remote_pass, remote_server);
                 return;
             }
 
-            if (local_login.Trim().Length == 0)
+            if (local_login == null || local_login.Trim().Length == 0)
             {
                 openConfig(local_schema, local_login, local_pass, local_server, remote_schema, remote_login, remote_pass, remote_server);
                 return;
             }
 
-            if (local_pass.Trim().Length == 0)
+            if (local_pass == null || local_pass.Trim().Length == 0)
             {
                 openConfig(local_schema, local_login, local_pass, local_server, remote_schema, remote_login, remote_pass, remote_server);
                 return;
@@ -228,6 +226,8 @@ namespace rms.parametry
                 catch
                 { nazwa = "Poziom " + poziom.ToString(); }
             }
+            objReader.Close();
+            objConnection.Close();
             return nazwa;
         }
         public void konfiguracjaBazyAplikacji()
@@ -453,6 +453,8 @@ namespace rms.parametry
                 try { mag = Convert.ToInt32(objReader[0]); }
                 catch { }
             }
+            objReader.Close();
+            this.rozlaczLocal();
 
             return mag;
         }

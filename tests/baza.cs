@@ -20,6 +20,12 @@ namespace rms.parametry.tests
             Assert.Equal("Grupa lokalna", parametry.poziom_opis(3));
             Assert.Equal("", parametry.poziom_opis(8));
 
+            //odczyt zamyka czytnik i polaczenie, wiec ta sama instancja czyta dalej
+            parametry p = new parametry();
+            Assert.Equal("Grupa lokalna", p.odczyt_poziomu(3));
+            Assert.Equal("Grupa lokalna", p.odczyt_poziomu(3));
+            Assert.Equal(System.Data.ConnectionState.Closed, p.objConnectionLocal.State);
+
             parametry.centrala = "1";
             try
             {
@@ -53,9 +59,12 @@ namespace rms.parametry.tests
         {
             pomoc.sql("delete from sys_magazyn");
             pomoc.sql("insert into sys_magazyn (MAG_ID, MAG_LOCAL) values (@p0, 0)", 3);
-            Assert.Equal(0, new parametry().mag_local());
+            //ta sama instancja: czytnik i polaczenie zamkniete po kazdym odczycie
+            parametry p = new parametry();
+            Assert.Equal(0, p.mag_local());
             pomoc.sql("insert into sys_magazyn (MAG_ID, MAG_LOCAL) values (@p0, 1)", 7);
-            Assert.Equal(7, new parametry().mag_local());
+            Assert.Equal(7, p.mag_local());
+            Assert.Equal(System.Data.ConnectionState.Closed, p.objConnectionLocal.State);
         }
 
         [Fact]

@@ -41,6 +41,14 @@ namespace rms.parametry.tests
                                  pomoc.serwer, pomoc.schematCentrali, pomoc.uzytkownik, pomoc.odczyt("remote_pass") }, pola);
             //zamkniecie bez zapisu niczego nie zmienia
             Assert.Equal(pomoc.serwer, pomoc.odczyt("local_server"));
+
+            //brak serwera, uzytkownika albo hasla przy zapisanym schemacie tez otwiera okno
+            foreach (string nazwa in new[] { "local_server", "local_login", "local_pass" })
+            {
+                pomoc.ustawienia();
+                pomoc.usun(nazwa);
+                Assert.Single(pomoc.okna(() => new parametry().kontrolaAplikacji(), zamknij));
+            }
         }
 
         [Fact]
