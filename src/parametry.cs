@@ -466,8 +466,7 @@ namespace rms.parametry
 
         public string get_svn_folder()
         {
-            string folder = "";
-            folder = objREG.Read("svn_folder");
+            string folder = objREG.Read("svn_folder");
             // A missing registry value falls back to the fixed folder C:\Market\.
             if (folder == null)
             {
